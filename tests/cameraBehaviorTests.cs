@@ -1,0 +1,17 @@
+using UnityEngine;
+using Xunit;
+
+public class cameraBehaviorTests {
+
+	[Fact]
+	public void takesTheNearestWholePixelScale() {
+		Program.Main(new[] { "1920", "1080", "100", "2.6" });
+		Assert.Equal(2.7f, Camera.main.orthographicSize);
+	}
+
+	[Fact]
+	public void portraitUsesShorterSideAndScaleOneWinsAboveIt() {
+		Program.Main(new[] { "1080", "1920", "100", "9" });
+		Assert.Equal(5.4f, Camera.main.orthographicSize);
+	}
+}
