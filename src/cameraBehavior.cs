@@ -20,7 +20,7 @@ public class cameraBehavior : MonoBehaviour {
 		int nComputations = 20;
 		float [] halfInSizes = new float [nComputations];
 
-		float inSize = Mathf.Min(Screen.height, Screen.width);
+		float inSize = Screen.height;
 
 		// register default camera size
 		float resultingCamSize = 0;

@@ -8,7 +8,6 @@ namespace UnityEngine {
 		public TooltipAttribute(string tooltip) {}
 	}
 	public static class Mathf {
-		public static float Min(float a, float b) { return Math.Min(a, b); }
 		public static float Abs(float f) { return Math.Abs(f); }
 	}
 	public static class Screen {

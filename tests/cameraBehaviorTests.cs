@@ -10,8 +10,8 @@ public class cameraBehaviorTests {
 	}
 
 	[Fact]
-	public void portraitUsesShorterSideAndScaleOneWinsAboveIt() {
-		Program.Main(new[] { "1080", "1920", "100", "9" });
-		Assert.Equal(5.4f, Camera.main.orthographicSize);
+	public void portraitUsesHeightAndScaleOneWinsAboveIt() {
+		Program.Main(new[] { "1080", "1920", "100", "10" });
+		Assert.Equal(9.6f, Camera.main.orthographicSize);
 	}
 }
